@@ -12,16 +12,13 @@ using System.Windows.Forms;
 
 using AngleSharp.Common;
 
-using Mapster;
 
 using Microsoft.Web.WebView2.Core;
-using Microsoft.Web.WebView2.DevToolsProtocolExtension;
 
 using Newtonsoft.Json;
 
 using Sunny.UI;
 
-using Z.ExtensionMethods;
 
 using Action = System.Action;
 

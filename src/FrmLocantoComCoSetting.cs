@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Diagnostics;
 using Sunny.UI;
-using Sunny.UI.Win32;
 using Serenity;
 using System.Collections.Generic;
 using static Extensions;
