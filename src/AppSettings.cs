@@ -174,10 +174,8 @@ namespace Obsalin
 		{
 			Username = "";
 			Password = "";
-			string text = "";
-			PhoneFormat = Module1.SERT(text, 1705371933);
-			string text2 = "鈳";
-			FilterPhoneInitial = Module1.SERT(text2, 2124517888);
+			PhoneFormat = Module1.SERT("", 1705371933);
+			FilterPhoneInitial = Module1.SERT("鈳", 2124517888);
 			IsSaveOnlyHasPhone = false;
 			IntervalListMin = 1;
 			IntervalListMax = 5;
@@ -185,8 +183,7 @@ namespace Obsalin
 			IntervalNextPageMax = 5;
 			IntervalDetailMin = 1;
 			IntervalDetailMax = 5;
-			string text3 = "";
-			FilterUrls = Module1.SERT(text3, 348450566);
+			FilterUrls = Module1.SERT("", 348450566);
 		}
 	}
 }
