@@ -20,17 +20,17 @@ namespace Obsalin
             this.LblInterval = new Sunny.UI.UILabel();
             this.LblIntervalList = new Sunny.UI.UILabel();
             this.IntervalListMin = new Sunny.UI.UITextBox();
-            this.uiLabel11 = new Sunny.UI.UILabel();
+            this.LblDash1 = new Sunny.UI.UILabel();
             this.IntervalListMax = new Sunny.UI.UITextBox();
             this.LblSecond1 = new Sunny.UI.UILabel();
             this.LblIntervalNextPage = new Sunny.UI.UILabel();
             this.IntervalNextPageMin = new Sunny.UI.UITextBox();
-            this.uiLabel7 = new Sunny.UI.UILabel();
+            this.LblDash2 = new Sunny.UI.UILabel();
             this.IntervalNextPageMax = new Sunny.UI.UITextBox();
             this.LblSecond2 = new Sunny.UI.UILabel();
             this.LblIntervalDetail = new Sunny.UI.UILabel();
             this.IntervalDetailMin = new Sunny.UI.UITextBox();
-            this.uiLabel1 = new Sunny.UI.UILabel();
+            this.LblDash3 = new Sunny.UI.UILabel();
             this.IntervalDetailMax = new Sunny.UI.UITextBox();
             this.LblSecond3 = new Sunny.UI.UILabel();
             this.BtnReset = new Sunny.UI.UISymbolButton();
@@ -50,9 +50,9 @@ namespace Obsalin
             this.TabOptions.Controls.AddRange(new Control[] {
                 this.LblLogin, this.LblUsername, this.Username, this.LblPassword, this.Password,
                 this.LblOptions, this.IsSaveOnlyHasPhone, this.LblInterval,
-                this.LblIntervalList, this.IntervalListMin, this.uiLabel11, this.IntervalListMax, this.LblSecond1,
-                this.LblIntervalNextPage, this.IntervalNextPageMin, this.uiLabel7, this.IntervalNextPageMax, this.LblSecond2,
-                this.LblIntervalDetail, this.IntervalDetailMin, this.uiLabel1, this.IntervalDetailMax, this.LblSecond3,
+                this.LblIntervalList, this.IntervalListMin, this.LblDash1, this.IntervalListMax, this.LblSecond1,
+                this.LblIntervalNextPage, this.IntervalNextPageMin, this.LblDash2, this.IntervalNextPageMax, this.LblSecond2,
+                this.LblIntervalDetail, this.IntervalDetailMin, this.LblDash3, this.IntervalDetailMax, this.LblSecond3,
                 this.BtnReset });
             this.TabOptions.Name = "TabOptions";
 
@@ -73,20 +73,20 @@ namespace Obsalin
             Place(this.LblInterval, "LblInterval", 12, 163);
             Place(this.LblIntervalList, "LblIntervalList", 12, 193);
             Place(this.IntervalListMin, "IntervalListMin", 130, 190, 50);
-            Place(this.uiLabel11, "uiLabel11", 185, 193);
+            Place(this.LblDash1, "LblDash1", 185, 193);
             Place(this.IntervalListMax, "IntervalListMax", 205, 190, 50);
             Place(this.LblSecond1, "LblSecond1", 260, 193);
             Place(this.LblIntervalNextPage, "LblIntervalNextPage", 12, 223);
             Place(this.IntervalNextPageMin, "IntervalNextPageMin", 130, 220, 50);
-            Place(this.uiLabel7, "uiLabel7", 185, 223);
+            Place(this.LblDash2, "LblDash2", 185, 223);
             Place(this.IntervalNextPageMax, "IntervalNextPageMax", 205, 220, 50);
             Place(this.LblSecond2, "LblSecond2", 260, 223);
             Place(this.LblIntervalDetail, "LblIntervalDetail", 12, 253);
             Place(this.IntervalDetailMin, "IntervalDetailMin", 130, 250, 50);
-            Place(this.uiLabel1, "uiLabel1", 185, 253);
+            Place(this.LblDash3, "LblDash3", 185, 253);
             Place(this.IntervalDetailMax, "IntervalDetailMax", 205, 250, 50);
             Place(this.LblSecond3, "LblSecond3", 260, 253);
-            this.uiLabel11.Text = this.uiLabel7.Text = this.uiLabel1.Text = "-";
+            this.LblDash1.Text = this.LblDash2.Text = this.LblDash3.Text = "-";
             Place(this.BtnReset, "BtnReset", 12, 290, 160);
             this.BtnReset.Click += new System.EventHandler(this.BtnReset_Click);
 
